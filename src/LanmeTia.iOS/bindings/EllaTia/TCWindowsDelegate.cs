@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using ObjCRuntime;
 using Foundation;
@@ -7,6 +8,10 @@ using ApiDefinition;
 
 namespace EllaTia
 {
+	public partial interface ITCWindowsDelegate : INativeObject, IDisposable
+	{
+	}
+
 	internal sealed class TCWindowsDelegateWrapper : BaseWrapper, ITCWindowsDelegate {
 
 		[Preserve (Conditional = true)]

@@ -83,6 +83,13 @@ namespace ObjCRuntime {
 					return new BlockLiteral ();
 				return CreateBlock (callback);
 			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action callback)
+			{
+				delegate* unmanaged<IntPtr, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDAction), nameof (Invoke));
+			}
 		}
 
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -147,6 +154,13 @@ namespace ObjCRuntime {
 				if (callback is null)
 					return new BlockLiteral ();
 				return CreateBlock (callback);
+			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action<global::Foundation.NSString, global::Foundation.NSString> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V0), nameof (Invoke));
 			}
 		}
 
@@ -215,6 +229,13 @@ namespace ObjCRuntime {
 					return new BlockLiteral ();
 				return CreateBlock (callback);
 			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action<global::Foundation.NSString, global::EllaTia.TCSDKUserPresStatus> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, global::EllaTia.TCSDKUserPresStatus, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V2), nameof (Invoke));
+			}
 		}
 
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -280,6 +301,13 @@ namespace ObjCRuntime {
 				if (callback is null)
 					return new BlockLiteral ();
 				return CreateBlock (callback);
+			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action<bool, global::Foundation.NSString> callback)
+			{
+				delegate* unmanaged<IntPtr, byte, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V1), nameof (Invoke));
 			}
 		}
 
@@ -347,6 +375,13 @@ namespace ObjCRuntime {
 					return new BlockLiteral ();
 				return CreateBlock (callback);
 			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action<bool, global::Foundation.NSString, nint> callback)
+			{
+				delegate* unmanaged<IntPtr, byte, NativeHandle, nint, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity3V0), nameof (Invoke));
+			}
 		}
 
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -412,6 +447,13 @@ namespace ObjCRuntime {
 				if (callback is null)
 					return new BlockLiteral ();
 				return CreateBlock (callback);
+			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Action<global::Foundation.NSString, global::Foundation.NSString, global::Foundation.NSString, global::Foundation.NSString> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity4V0), nameof (Invoke));
 			}
 		}
 
@@ -481,6 +523,13 @@ namespace ObjCRuntime {
 					return new BlockLiteral ();
 				return CreateBlock (callback);
 			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::System.Func<global::UIKit.UIViewController> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDFuncArity1V0), nameof (Invoke));
+			}
 		}
 
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -546,6 +595,13 @@ namespace ObjCRuntime {
 				if (callback is null)
 					return new BlockLiteral ();
 				return CreateBlock (callback);
+			}
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			unsafe internal static BlockLiteral CreateBlock (global::EllaTia.TCSDKExtraButtonAction callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDTCSDKExtraButtonAction), nameof (Invoke));
 			}
 		}
 
