@@ -1,6 +1,5 @@
 // Stand-in for the iOS platform (CoreFoundation): native strings and arrays as the generated code makes and reads them.
 using System;
-using System.Linq;
 using Foundation;
 using ObjCRuntime;
 
@@ -26,9 +25,17 @@ namespace CoreFoundation {
 	public static class CFArray {
 		public static T [] ArrayFromHandle<T> (NativeHandle handle) where T : class, INativeObject
 		{
+			return (T []) ArrayFromHandle (handle, typeof (T));
+		}
+
+		internal static Array ArrayFromHandle (IntPtr handle, Type elementType)
+		{
 			if (Native.Get (handle)?.Value is not IntPtr [] items)
 				return null;
-			return items.Select (item => (T) (object) Runtime.GetNSObject (item, typeof (T))).ToArray ();
+			var array = Array.CreateInstance (elementType, items.Length);
+			for (int i = 0; i < items.Length; i++)
+				array.SetValue (Runtime.GetNSObject (items [i], elementType), i);
+			return array;
 		}
 	}
 }

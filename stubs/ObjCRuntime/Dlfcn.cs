@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ObjCRuntime {
 	public static unsafe class Dlfcn {
-		// A null path is the app's own image ("__Internal").
+		// A null path is the app's own image ("__Internal"): the stand-in's native library answers for it.
 		public static IntPtr dlopen (string path, int mode)
 		{
 			if (path is null)
-				return NativeLibrary.GetMainProgramHandle ();
+				return Dispatcher.Library;
 			return NativeLibrary.TryLoad (path, out var handle) ? handle : IntPtr.Zero;
 		}
 

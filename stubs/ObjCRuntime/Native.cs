@@ -31,6 +31,15 @@ namespace ObjCRuntime {
 		public object Implementation;
 		// The plain property store: setFoo: writes "foo", foo reads it.
 		public readonly Dictionary<string, IntPtr> Properties = new ();
+
+		// Stores a property, keeping a reference to an object stored and giving back the one replaced.
+		public void Set (string key, IntPtr value)
+		{
+			Native.Retain (value);
+			if (Properties.TryGetValue (key, out var old))
+				Native.Release (old);
+			Properties [key] = value;
+		}
 	}
 
 	static class Native {
@@ -103,6 +112,20 @@ namespace ObjCRuntime {
 		}
 
 		public static NativeObject Alloc (string className, object value = null) => Alloc (GetClass (className), value);
+
+		// copy: a new object of the same class that holds the same values.
+		public static NativeObject Copy (NativeObject obj)
+		{
+			var copy = Alloc (obj.Class, obj.Value);
+			foreach (var (key, value) in obj.Properties) {
+				Retain (value);
+				copy.Properties [key] = value;
+			}
+			if (obj.Value is IntPtr [] items)
+				foreach (var item in items)
+					Retain (item);
+			return copy;
+		}
 
 		public static NativeObject Get (IntPtr handle)
 		{
