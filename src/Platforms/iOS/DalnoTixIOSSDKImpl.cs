@@ -8,7 +8,7 @@ namespace LanmeTia.iOS
     public class DalnoTixIOSSDKImpl : IDalnoTixMAUISDK
     {
 
-        public static readonly TCSDK TCSDK = tCSDK;
+        public static TCSDK TCSDK => tCSDK;
 
         private static TCSDK tCSDK;
         private static UIViewController controller;
