@@ -36,6 +36,9 @@ namespace LanmeTia.Tests {
 		public DalnoTixIOSSDKImpl Sdk { get; } = new ();
 		public List<string> Events { get; } = new ();
 
+		// The events but the changes of state and presence.
+		public List<string> CallEvents => Events.FindAll (e => !e.StartsWith ("StateChanged") && !e.StartsWith ("UserStatus"));
+
 		// Runs the main run loop until what the SDK queued has run.
 		public static void RunLoop () => NSRunLoop.Main.RunUntil (NSDate.FromTimeIntervalSinceNow (5));
 
@@ -51,11 +54,17 @@ namespace LanmeTia.Tests {
 			return this;
 		}
 
-		// Another user of the same server, logged in.
-		public TCSDK Peer (string user)
+		// Another user of the same server, logged in, with its events recorded.
+		public TCSDK Peer (string user, List<string> events = null)
 		{
 			var peer = new TCSDK (Root, "");
 			peers.Add (peer);
+			events ??= new List<string> ();
+			peer.OnInvite ((id, name) => events.Add ($"Invite {id} {name}"));
+			peer.OnReject ((id, name) => events.Add ($"Reject {id} {name}"));
+			peer.OnConferenceStart (() => events.Add ("ConferenceStart"));
+			peer.OnConferenceEnd (() => events.Add ("ConferenceEnd"));
+			peer.OnChatMessageReceived ((from, name, message, to) => events.Add ($"Chat {from} {name} {message} {to}"));
 			peer.StartWithServersList ("localhost");
 			RunLoop ();
 			peer.LoginAs (user, "secret", false, false);
