@@ -15,7 +15,7 @@ namespace DalnoTix.StandIn {
 
 	public static class DalnoTixServer {
 		// The port that the stand-in's server is found on when a server list names none.
-		public const int DefaultPort = 4310;
+		internal const int DefaultPort = 4310;
 
 		static readonly Dictionary<string, NativeTCSDK> online = new ();
 		static readonly HashSet<string> seen = new ();

@@ -26,8 +26,6 @@ namespace ObjCRuntime {
 
 		public static Arch Arch => Arch.SIMULATOR;
 
-		public static NSObject GetNSObject (NativeHandle ptr) => GetNSObject<NSObject> (ptr);
-
 		public static T GetNSObject<T> (NativeHandle ptr) where T : NSObject => (T) GetNSObject (ptr, typeof (T));
 
 		// The managed object of the native one: the one that stands for it already, else a new one of that type.
