@@ -12,8 +12,6 @@ namespace ObjCRuntime {
 			this.handle = handle;
 		}
 
-		public IntPtr Handle => handle;
-
 		public static implicit operator IntPtr (NativeHandle value) => value.handle;
 		public static implicit operator NativeHandle (IntPtr value) => new NativeHandle (value);
 
