@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using CoreGraphics;
 using EllaTia;
 using Foundation;
@@ -122,9 +123,10 @@ namespace LanmeTia.Tests {
 		}
 
 		[Fact]
-		public void FrameworkVersionNumberIsTheStandInFrameworks ()
+		public void FrameworkVersionIsTheStandInFrameworks ()
 		{
 			Assert.Equal (1.0, Constants.DalnoTixSDKFWVersionNumber);
+			Assert.StartsWith ("@(#)PROGRAM:DalnoTixSDKFW", Marshal.PtrToStringAnsi (Constants.DalnoTixSDKFWVersionString));
 		}
 	}
 }

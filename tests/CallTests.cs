@@ -116,6 +116,9 @@ namespace LanmeTia.Tests {
 
 			app.Sdk.HangUp (true);
 			Assert.False (bob.IsInConference ());
+
+			app.Sdk.Logout ();
+			Assert.False (app.Sdk.JoinConf ("join.room"));
 		}
 
 		[Fact]

@@ -12,6 +12,11 @@ namespace ObjCRuntime {
 			return NativeLibrary.TryLoad (path, out var handle) ? handle : IntPtr.Zero;
 		}
 
+		public static IntPtr dlsym (IntPtr handle, string symbol)
+		{
+			return NativeLibrary.TryGetExport (handle, symbol, out var address) ? address : IntPtr.Zero;
+		}
+
 		public static double GetDouble (IntPtr handle, string symbol)
 		{
 			return NativeLibrary.TryGetExport (handle, symbol, out var address) ? *(double*) address : 0;

@@ -18,7 +18,7 @@ namespace EllaTia
 		[Field ("DalnoTixSDKFWVersionString", "__Internal")]
 		public static nint DalnoTixSDKFWVersionString {
 			get {
-				return Dlfcn.GetIntPtr (Libraries.__Internal.Handle, "DalnoTixSDKFWVersionString");
+				return Dlfcn.dlsym (Libraries.__Internal.Handle, "DalnoTixSDKFWVersionString");
 			}
 		}
 	}

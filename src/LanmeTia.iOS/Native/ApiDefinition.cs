@@ -18,13 +18,15 @@ using dispatch_data_t = global::System.IntPtr;
 namespace EllaTia {
 	public enum TCSDKUserPresStatus
 	{
-		Unknown,
-		Available,
-		Oncall,
-		Busy,
-		DND,
-		Away,
-		Offline
+		Undef = -127,
+		Unknown = -1,
+		Offline = 0,
+		Online = 1,
+		Busy = 2,
+		Busy1 = 3,
+		Busy2 = 4,
+		Busy3 = 5,
+		InCloud = 100
 	}
 
 	// @interface TCSDK : NSObject

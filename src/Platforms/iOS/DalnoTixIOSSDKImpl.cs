@@ -133,8 +133,7 @@ namespace LanmeTia.iOS
             {
                 throw new NullReferenceException("DalnoTixIOSSDKImpl: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             }
-            tCSDK.JoinConf(conferenceId);
-            return true;
+            return tCSDK.JoinConf(conferenceId);
         }
 
         public bool LoginAs(string user, string password, bool encryptPassword, bool enableAutoLogin)
@@ -214,7 +213,10 @@ namespace LanmeTia.iOS
             });
             tCSDK.OnConferenceStart(() =>
             {
-                OnConferenceStartEvent?.Invoke();
+                controller.InvokeOnMainThread(() =>
+                {
+                    OnConferenceStartEvent?.Invoke();
+                });
             });
             tCSDK.OnConferenceEnd(() =>
             {
