@@ -182,11 +182,11 @@ namespace LanmeTia.iOS
             if (extraButtons != null && extraButtons.Length != 0)
                 tCSDK.SetNewExtraButtons(extraButtons);
 
-            tCSDK.OnServerStatus((bool connected, Foundation.NSString serverNam, nint serverPort) =>
+            tCSDK.OnServerStatus((bool connected, Foundation.NSString serverName, nint serverPort) =>
             {
                 controller.InvokeOnMainThread(() =>
                 {
-                    OnServerStatusEvent?.Invoke(connected, serverNam, (int)serverPort);
+                    OnServerStatusEvent?.Invoke(connected, serverName, (int)serverPort);
                 });
             });
             tCSDK.OnLogin((bool isLoggedIn, Foundation.NSString userID) =>

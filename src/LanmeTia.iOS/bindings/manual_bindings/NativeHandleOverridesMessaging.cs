@@ -9,19 +9,19 @@ namespace ApiDefinition
 	internal static class Messaging {
 		internal const string LIBOBJC_DYLIB = "/usr/lib/libobjc.dylib";
 
-		// IntPtr objc_msgSend (IntPtr receiever, IntPtr selector)
+		// IntPtr objc_msgSend (IntPtr receiver, IntPtr selector)
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public static extern IntPtr IntPtr_objc_msgSend (IntPtr receiever, IntPtr selector);
+		public static extern IntPtr IntPtr_objc_msgSend (IntPtr receiver, IntPtr selector);
 
-		// IntPtr objc_msgSendSuper (IntPtr receiever, IntPtr selector)
+		// IntPtr objc_msgSendSuper (IntPtr receiver, IntPtr selector)
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public static extern IntPtr IntPtr_objc_msgSendSuper (IntPtr receiever, IntPtr selector);
-		// IntPtr objc_msgSend (IntPtr receiever, IntPtr selector, IntPtr arg1)
+		public static extern IntPtr IntPtr_objc_msgSendSuper (IntPtr receiver, IntPtr selector);
+		// IntPtr objc_msgSend (IntPtr receiver, IntPtr selector, IntPtr arg1)
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public static extern IntPtr IntPtr_objc_msgSend_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1);
-		// IntPtr objc_msgSendSuper (IntPtr receiever, IntPtr selector, IntPtr arg1)
+		public static extern IntPtr IntPtr_objc_msgSend_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1);
+		// IntPtr objc_msgSendSuper (IntPtr receiver, IntPtr selector, IntPtr arg1)
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public static extern IntPtr IntPtr_objc_msgSendSuper_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1);
+		public static extern IntPtr IntPtr_objc_msgSendSuper_IntPtr (IntPtr receiver, IntPtr selector, IntPtr arg1);
 		// void objc_msgSend (IntPtr receiver, IntPtr selector, NativeHandle arg1)
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public static extern void void_objc_msgSend_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1);
